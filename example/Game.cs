@@ -1,17 +1,17 @@
-// The start: does the Unity host's part, holding and wiring the scenes' objects and running a frame a line.
+// The start: does the Unity host's part (the scenes' objects, their wiring, the frames).
 using System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
 public class Game
 {
-    public charactermouvement player = new() { rb = new(), sr = new(), anim = new() };
-    public camera view = new() { offset = new(0, 0, -10) };
-    public game1 screens = new() { firs = new(), secon = new() };
-    public gamec finder = new() { first = new(), second = new(), third = new() };
-    public score counter = new() { scoreText = new() { text = score.scoree.ToString() } };
+    charactermouvement player = new() { rb = new(), sr = new(), anim = new() };
+    camera view = new() { offset = new(0, 0, -10) };
+    game1 screens = new() { firs = new(), secon = new() };
+    gamec finder = new() { first = new(), second = new(), third = new() };
+    score counter = new() { scoreText = new() { text = score.scoree.ToString() } };
     public house home = new();
-    public scenemanagment menu = new();
+    scenemanagment menu = new();
 
     public Game()
     {
@@ -23,19 +23,14 @@ public class Game
 
     public void Frame(string line)
     {
-        var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
         Input.last = Input.held;
-        Input.held = new(words);
+        Input.held = new(line.Split());
         Input.mousePressed = Input.held.Contains("click");
-        var p = player.transform.position;
-        var v = player.rb.velocity;
-        player.transform.position = new(p.x + v.x / 4, p.y + v.y / 4, p.z);
-        foreach (var word in words)
-        {
-            if (word == "hover") finder.SendMessage("OnMouseOver");
-            else if (word == "house") home.SendMessage("OnCollisionEnter2D", new Collision2D { gameObject = new() { name = word } });
-            else menu.SendMessage(word);
-        }
+        player.transform.position.x += player.rb.velocity.x / 4;
+        player.transform.position.y += player.rb.velocity.y / 4;
+        if (Input.held.Contains("hover")) finder.SendMessage("OnMouseOver");
+        if (Input.held.Contains("house")) home.SendMessage("OnCollisionEnter2D", new Collision2D { gameObject = new() { name = "house" } });
+        foreach (var word in Input.held) menu.SendMessage(word);
         foreach (MonoBehaviour script in new MonoBehaviour[] { player, view, screens, finder, counter })
             script.SendMessage("Update");
     }
@@ -44,16 +39,14 @@ public class Game
     {
         var p = player.transform.position;
         var c = view.transform.position;
-        return $"player {p.x},{p.y} flipX {player.sr.flipX} walk {player.anim.GetBool("walk")} camera {c.x},{c.y},{c.z}"
-            + $" intro {screens.firs.activeSelf} next {screens.secon.activeSelf} found {finder.second.activeSelf}"
-            + $" items {finder.third.activeSelf} score {counter.scoreText.text} scene {SceneManager.lastLoaded}";
+        return $"player {p.x},{p.y} flipX {player.sr.flipX} walk {player.anim.GetBool("walk")} camera {c.x},{c.y},{c.z} intro {screens.firs.activeSelf}"
+            + $" next {screens.secon.activeSelf} found {finder.second.activeSelf} items {finder.third.activeSelf} score {counter.scoreText.text} scene {SceneManager.lastLoaded}";
     }
 
     public static void Main()
     {
         var game = new Game();
-        string line;
-        while (!Application.quitting && (line = Console.ReadLine()) != null)
+        for (string line; !Application.quitting && (line = Console.ReadLine()) != null;)
         {
             game.Frame(line);
             Console.WriteLine(game);

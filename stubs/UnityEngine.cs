@@ -1,25 +1,20 @@
-// Stands in for the Unity engine: only what the scripts and the host use.
+// Stands in for the Unity engine: what the scripts and the host call.
 using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine
 {
-    public struct Vector2
+    public struct Vector2(float x, float y)
     {
-        public float x, y;
-        public Vector2(float x, float y) { this.x = x; this.y = y; }
+        public float x = x, y = y;
         public static Vector2 right => new(1, 0);
         public static Vector2 left => new(-1, 0);
         public static Vector2 up => new(0, 1);
-        public static Vector2 zero => new(0, 0);
+        public static Vector2 zero => new();
         public static Vector2 operator *(Vector2 v, float f) => new(v.x * f, v.y * f);
     }
 
-    public struct Vector3
-    {
-        public float x, y, z;
-        public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-    }
+    public struct Vector3(float x, float y, float z) { public float x = x, y = y, z = z; }
 
     public class Transform { public Vector3 position; }
     public class Rigidbody2D { public Vector2 velocity; }
@@ -28,7 +23,7 @@ namespace UnityEngine
 
     public class Animator
     {
-        readonly Dictionary<string, bool> bools = new();
+        Dictionary<string, bool> bools = new();
         public void SetBool(string name, bool value) => bools[name] = value;
         public bool GetBool(string name) => bools.GetValueOrDefault(name);
     }
@@ -63,10 +58,7 @@ namespace UnityEngine
     }
 }
 
-namespace UnityEngine.UI
-{
-    public class Text { public string text; }
-}
+namespace UnityEngine.UI { public class Text { public string text; } }
 
 namespace UnityEngine.SceneManagement
 {
