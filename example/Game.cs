@@ -9,7 +9,7 @@ public class Game
     camera view = new() { offset = new(0, 0, -10) };
     game1 screens = new() { firs = new(), secon = new() };
     gamec finder = new() { first = new(), second = new(), third = new() };
-    score counter = new() { scoreText = new() { text = score.scoree.ToString() } };
+    score counter = new() { scoreText = new() { text = "17" } };
     public house home = new();
     scenemanagment menu = new();
 
@@ -19,6 +19,7 @@ public class Game
         screens.secon.SetActive(false);
         finder.second.SetActive(false);
         counter.third = finder.third;
+        counter.SendMessage("Start");
     }
 
     public void Frame(string line)

@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -38,10 +39,8 @@ public class GameTests
     [Fact]
     public void EachHoverCountsDownOnceAndAtZeroTheItemsGo()
     {
-        score.scoree = 17;
+        Assert.Contains("items False score 0", Run(Enumerable.Repeat("hover", 17).ToArray()));
         Assert.Contains("found True items True score 16", Run("hover", ""));
-        score.scoree = 1;
-        Assert.Contains("items False score 0", Run("hover"));
     }
 
     [Fact]

@@ -14,7 +14,7 @@ public class score : MonoBehaviour
 
     void Start()
     {
-        
+        scoree = 17;
     }
 
     // Update is called once per frame
